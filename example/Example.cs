@@ -1,10 +1,10 @@
 #:project ../src/ZALRANEX.Utils.csproj
 using ZALRANEX.Utils.Models;
 
-GlobalData.PingDrToken = "example-token";
+GlobalData.PingDrToken = "token";
 foreach (var port in args)
 {
     var info = new DevicePortInfo { PortName = port };
-    var position = new ScanBoardPositionNew { SelectedPortName = info.PortName };
-    Console.WriteLine($"{position.SelectedPortName} success={info.IsSuccessed} end={info.IsEnd} indices={position.SenderIndex},{position.PortIndex},{position.ScanBdIndex} token={GlobalData.PingDrToken}");
+    var position = new ScanBoardPositionNew { SelectedPortName = port };
+    Console.WriteLine($"{port} success={info.IsSuccessed} end={info.IsEnd} indices={position.SenderIndex},{position.PortIndex},{position.ScanBdIndex} token={GlobalData.PingDrToken}");
 }

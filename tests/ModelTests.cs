@@ -1,4 +1,4 @@
-using System.Threading.Tasks;
+using System.Threading;
 using Xunit;
 using ZALRANEX.Utils.Models;
 
@@ -9,8 +9,7 @@ namespace ZALRANEX.Utils.Tests
         [Fact]
         public void PortFlagsAreIndependentAndFalseByDefault()
         {
-            var info = new DevicePortInfo { IsSuccessed = true };
-            Assert.False(info.IsEnd);
+            Assert.False(new DevicePortInfo { IsSuccessed = true }.IsEnd);
             Assert.False(new DevicePortInfo { IsEnd = true }.IsSuccessed);
         }
 
@@ -18,7 +17,11 @@ namespace ZALRANEX.Utils.Tests
         public void TokenIsSharedAcrossThreads()
         {
             GlobalData.PingDrToken = "token";
-            Assert.Equal("token", Task.Run(() => GlobalData.PingDrToken).Result);
+            string seen = null;
+            var reader = new Thread(() => seen = GlobalData.PingDrToken);
+            reader.Start();
+            reader.Join();
+            Assert.Equal("token", seen);
         }
 
         [Fact]
